@@ -8,7 +8,28 @@ using Shared.Data.DbContexts;
 
 namespace Migrations.SqlServer.Data.Migrations
 {
+    /// <inheritdoc />
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20250601000000_AddSuppliesEggsToSupplier")]
     public partial class AddSuppliesEggsToSupplier : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<bool>(
+                name: "SuppliesEggs",
+                table: "Suppliers",
+                type: "BIT",
+                nullable: false,
+                defaultValue: false);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "SuppliesEggs",
+                table: "Suppliers");
+        }
     }
 }
