@@ -1,5 +1,3 @@
-#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
-
 namespace Migrations.SqlServer.Data.Migrations
 {
     using System;
@@ -39,9 +37,7 @@ namespace Migrations.SqlServer.Data.Migrations
                     CreatedDateTime = table.Column<DateTime>(type: "DATETIME2(0)", nullable: false),
                     UpdatedUserName = table.Column<String>(type: "NVARCHAR(64)", maxLength: 64, nullable: false),
                     UpdatedDateTime = table.Column<DateTime>(type: "DATETIME2(0)", nullable: false),
-#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
                     RowVersions = table.Column<Byte[]>(type: "ROWVERSION", rowVersion: true, nullable: false),
-#pragma warning restore CA1814 // Prefer jagged arrays over multidimensional
                     Name = table.Column<String>(type: "NVARCHAR(64)", maxLength: 64, nullable: false)
                 },
                 constraints: table =>
@@ -90,9 +86,7 @@ namespace Migrations.SqlServer.Data.Migrations
                     CreatedDateTime = table.Column<DateTime>(type: "DATETIME2(0)", nullable: false),
                     UpdatedUserName = table.Column<String>(type: "NVARCHAR(64)", maxLength: 64, nullable: false),
                     UpdatedDateTime = table.Column<DateTime>(type: "DATETIME2(0)", nullable: false),
-#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
                     RowVersions = table.Column<Byte[]>(type: "ROWVERSION", rowVersion: true, nullable: false)
-#pragma warning restore CA1814 // Prefer jagged arrays over multidimensional
                 },
                 constraints: table =>
                 {
